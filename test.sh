@@ -1,7 +1,7 @@
 # Tests of the launcher's two jobs, run on the built TimeSheetStart.exe.
 p=0 f=0
 check() { if "$@"; then p=$((p+1)); else f=$((f+1)); echo "FAILED: $*"; fi; }
-for d in src/07_Coding/Code/TimeSheet/TimeSheetStart stubs/TimeSheet; do dotnet build -v q $d -o bin || exit 1; done
+for d in src/TimeSheetStart stubs/TimeSheet; do dotnet build -v q $d -o bin || exit 1; done
 t=$(mktemp -d) && cp bin/TimeSheetStart.exe $t
 # Job 1: from another folder, the launcher starts the TimeSheet.exe beside it.
 check [ "$(cd $t && mono "$OLDPWD/bin/TimeSheetStart.exe")" = "TimeSheet started" ]
